@@ -9,11 +9,11 @@ namespace NTAK_CSharp
             string rd = null;
             rd = "#";
 
-            // Produces day/month/year between hash signs with no zero padding, e.g. 5 March 2024
-            // gives #5/3/2024#.
-            rd += System.Convert.ToString(D.Day);
-            rd += "/";
+            // Produces month/day/year between hash signs with no zero padding, as Access reads
+            // its date literals, e.g. 5 March 2024 gives #3/5/2024#.
             rd += System.Convert.ToString(D.Month);
+            rd += "/";
+            rd += System.Convert.ToString(D.Day);
             rd += "/";
             rd += System.Convert.ToString(D.Year);
             rd += "#";

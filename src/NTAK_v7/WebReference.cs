@@ -7,6 +7,7 @@ namespace NTAK_v7 {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.ComponentModel;
+    using NTAK_v6;
     
     
     /// <remarks/>
@@ -1041,6 +1042,130 @@ namespace NTAK_v7 {
             }
         }
 
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://mtu.gov.hu/ntak/v7")]
+    public partial class SzallasType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string szallasRegisztraciosSzamField;
+        
+        private string szallasNevField;
+        
+        private string szallashelySzolgaltatoAdoszamField;
+        
+        private string szallashelySzolgaltatoNevField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string szallasRegisztraciosSzam {
+            get {
+                return this.szallasRegisztraciosSzamField;
+            }
+            set {
+                this.szallasRegisztraciosSzamField = value;
+                this.RaisePropertyChanged("szallasRegisztraciosSzam");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string szallasNev {
+            get {
+                return this.szallasNevField;
+            }
+            set {
+                this.szallasNevField = value;
+                this.RaisePropertyChanged("szallasNev");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string szallashelySzolgaltatoAdoszam {
+            get {
+                return this.szallashelySzolgaltatoAdoszamField;
+            }
+            set {
+                this.szallashelySzolgaltatoAdoszamField = value;
+                this.RaisePropertyChanged("szallashelySzolgaltatoAdoszam");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string szallashelySzolgaltatoNev {
+            get {
+                return this.szallashelySzolgaltatoNevField;
+            }
+            set {
+                this.szallashelySzolgaltatoNevField = value;
+                this.RaisePropertyChanged("szallashelySzolgaltatoNev");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://mtu.gov.hu/ntak/v7")]
+    public partial class FoglaltLakoegyseg : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private LakoegysegType lakoegysegField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public LakoegysegType lakoegyseg {
+            get {
+                return this.lakoegysegField;
+            }
+            set {
+                this.lakoegysegField = value;
+                this.RaisePropertyChanged("lakoegyseg");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://mtu.gov.hu/ntak/v7")]
+    public partial class EsemenyekType : object, System.ComponentModel.INotifyPropertyChanged {
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
