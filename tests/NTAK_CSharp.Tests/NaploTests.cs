@@ -5,36 +5,15 @@ using Xunit;
 
 namespace NTAK_CSharp.Tests
 {
-    // Runs each test in a folder of its own, since Naplo writes under the current folder.
-    public class NaploTests : IDisposable
+    public class NaploTests : WorkFolder
     {
-        private readonly string previous = Directory.GetCurrentDirectory();
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "naplo-" + Guid.NewGuid().ToString("N"));
-
-        public NaploTests()
-        {
-            Directory.CreateDirectory(folder);
-            Directory.SetCurrentDirectory(folder);
-        }
-
-        public void Dispose()
-        {
-            Directory.SetCurrentDirectory(previous);
-            Directory.Delete(folder, true);
-        }
-
-        internal static string MonthLog()
-        {
-            return Path.Combine("Error", "ErrorLog" + DateTime.Now.Year + DateTime.Now.Month + ".dat");
-        }
-
         [Fact]
         public void KiirHiba_appends_to_the_months_log_file()
         {
             Naplo.KiirHiba("first failure");
             Naplo.KiirHiba("second failure");
 
-            string[] lines = File.ReadAllLines(MonthLog());
+            string[] lines = MonthLog().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
             Assert.Equal(2, lines.Length);
             Assert.EndsWith(" -- first failure", lines[0]);
             Assert.EndsWith(" -- second failure", lines[1]);
