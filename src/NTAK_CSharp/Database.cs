@@ -34,9 +34,18 @@ namespace NTAK_CSharp
             {
                 Naplo.KiirHiba(ex.ToString());
                 // The transaction is null if Open or BeginTransaction failed, so rollback is only
-                // attempted once it exists.
+                // attempted once it exists. After a deadlock or a severe error the server has already
+                // ended it and Rollback throws; that is swallowed so the error is still flagged.
                 if (objSQLtransaction != null)
-                    objSQLtransaction.Rollback();
+                {
+                    try
+                    {
+                        objSQLtransaction.Rollback();
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
                 Beallitasok.hiba = true;
             }
             catch (Exception ex)

@@ -30,13 +30,16 @@ namespace NTAK_CSharp
                     //Van error konyvtarunk, csak akkor proba letrehozni a loggal
                     Log_helye = "Error" + @"\" + "ErrorLog" + Convert.ToString(DateTime.Now.Year) + Convert.ToString(DateTime.Now.Month) + ".dat";
                     // OpenOrCreate plus seeking to the end appends to the existing monthly file.
-                    FileStream log = new FileStream(Log_helye, FileMode.OpenOrCreate);
-                    StreamWriter be = new StreamWriter(log);
-                    be.BaseStream.Seek(0L, SeekOrigin.End);
-                    string Szoveg = v_Szoveg;
-                    Szoveg = Convert.ToString(DateTime.Now) + (" -- ") + Szoveg;
-                    be.WriteLine(Szoveg);
-                    be.Close();
+                    // The using blocks close the file even when Seek or WriteLine throws.
+                    using (FileStream log = new FileStream(Log_helye, FileMode.OpenOrCreate))
+                    using (StreamWriter be = new StreamWriter(log))
+                    {
+                        be.BaseStream.Seek(0L, SeekOrigin.End);
+                        string Szoveg = v_Szoveg;
+                        Szoveg = Convert.ToString(DateTime.Now) + (" -- ") + Szoveg;
+                        be.WriteLine(Szoveg);
+                        be.Close();
+                    }
                 }
             }
             catch (Exception)
